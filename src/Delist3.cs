@@ -13,7 +13,7 @@ using UnityEngine.UI;
 /// Length or above throws IndexOutOfRangeException, and inserting or removing an entry shifts every
 /// later index by one.
 /// </summary>
-public class Delist3 : MonoBehaviour {
+public partial class Delist3 : MonoBehaviour {
 
 	public string[] Delist_J1 = new string[]{
 		"●「時間、距離、天気、温度、明るさ」\nを表すとき形式的な主語として【it】\nを使うことが多い\n\n\n●【fine】は形容詞で\n「すばらしい/見事な/天気がよい/元気な」\n\n\n============共通解説============\n接続詞の【because ～ 】\n●意味\n～だから、～なので、なぜならば\n\n-----基本形-----\n「文A + because + 文B 」\n「Because + 文B , 文A 」\n「(文B)なので(文A)」\n\n-----応用形-----\n「because of + 名詞」\n「(名詞)のために」\n\n",

@@ -278,7 +278,7 @@ public class DetailScrollController : MonoBehaviour {
 						ds [i] = ds [i].Replace ("】", "】</color>");
 						// The separator line is coloured fuchsia. Its closing tag also counts as a
 						// close in the scan below.
-						ds [i] = ds [i].Replace ("============共通説明============", "<color=fuchsia>============共通説明============</color>");
+						ds [i] = ds [i].Replace ("============共通解説============", "<color=fuchsia>============共通解説============</color>");
 						int indexOf_BW = -1;
 						int indexOf_RB = -1;
 						int indexOf_E = -1;

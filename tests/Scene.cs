@@ -1,0 +1,42 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
+/// <summary>
+/// A run of the host for one test: fresh PlayerPrefs in a file of its own, a level, and the
+/// host's output.
+/// </summary>
+public class Scene : IDisposable {
+
+	public readonly StringWriter output = new StringWriter ();
+	public readonly Host host;
+
+	public Scene () {
+		PlayerPrefs.path = Path.Combine (Path.GetTempPath (), "eigo-test-" + Guid.NewGuid () + ".json");
+		host = new Host (output);
+	}
+
+	/// Loads the level, then runs the commands one line at a time.
+	public Scene Run (params string[] commands) {
+		foreach (string c in commands) {
+			host.Run (c);
+		}
+		return this;
+	}
+
+	public string Text (string name) {
+		return host.Find (name).GetComponent<UnityEngine.UI.Text> ().text;
+	}
+
+	public bool Shown (string name) {
+		return host.Find (name).activeInHierarchy;
+	}
+
+	public void Dispose () {
+		Assert.DoesNotContain ("error", output.ToString ());
+		File.Delete (PlayerPrefs.path);
+	}
+}
