@@ -31,6 +31,8 @@ public partial class Host {
 			return;
 		}
 		output.WriteLine ("loaded level " + name);
+		// Two frames: the scripts start, then what they made starts.
+		Engine.Frame (FrameTime);
 		Engine.Frame (FrameTime);
 	}
 

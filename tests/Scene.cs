@@ -1,13 +1,13 @@
 using System;
 using System.IO;
+using System.Net.NetworkInformation;
 using UnityEngine;
 using Xunit;
 
 [assembly: CollectionBehavior (DisableTestParallelization = true)]
 
 /// <summary>
-/// A run of the host for one test: fresh PlayerPrefs in a file of its own, a level, and the
-/// host's output.
+/// A run of the host for one test: PlayerPrefs in a file of its own, and the host's output.
 /// </summary>
 public class Scene : IDisposable {
 
@@ -20,6 +20,11 @@ public class Scene : IDisposable {
 	}
 
 	/// Loads the level, then runs the commands one line at a time.
+	public Scene Load (string level, params string[] commands) {
+		host.Load (level);
+		return Run (commands);
+	}
+
 	public Scene Run (params string[] commands) {
 		foreach (string c in commands) {
 			host.Run (c);
@@ -35,8 +40,13 @@ public class Scene : IDisposable {
 		return host.Find (name).activeInHierarchy;
 	}
 
+	public float Y (string name) {
+		return host.Find (name).transform.localPosition.y;
+	}
+
 	public void Dispose () {
-		Assert.DoesNotContain ("error", output.ToString ());
+		Application.networkUp = NetworkInterface.GetIsNetworkAvailable;
 		File.Delete (PlayerPrefs.path);
+		Assert.DoesNotContain ("error", output.ToString ());
 	}
 }
