@@ -35,7 +35,7 @@ public partial class Host {
 		host.Quit ();
 	}
 
-	/// Runs one command, then a frame (or the frames that wait asks for).
+	/// Runs one command, then frames.
 	public void Run (string line) {
 		string[] words = line.Trim ().Split (new char[] { ' ' }, 2);
 		string arg = words.Length > 1 ? words [1].Trim () : "";
@@ -84,6 +84,8 @@ public partial class Host {
 			}
 			output.WriteLine ("error: " + e.GetType ().Name + ": " + e.Message);
 		}
+		// Two frames: the handler's changes update, then what they made does.
+		Step ();
 		Step ();
 	}
 
