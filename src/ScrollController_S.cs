@@ -57,6 +57,7 @@ public class ScrollController_S : MonoBehaviour {
 			typeQ = string.Empty;
 			string a_OkiniAll = PlayerPrefs.GetString("eigoListen_SearchData");
 			OkiniList.Clear();
+			ListCheckList.Clear();
 			// Qtotal is assigned only when saved data exists. With no data it keeps its previous
 			// value, which starts at zero.
 			if (a_OkiniAll != string.Empty && a_OkiniAll != null){
