@@ -81,7 +81,7 @@ namespace UnityEngine {
 		}
 
 		static bool Runs (MonoBehaviour s) {
-			return s.enabled && !s.destroyed && !s.gameObject.destroyed && s.gameObject.activeInHierarchy;
+			return s.enabled && !s.gameObject.destroyed && s.gameObject.activeInHierarchy;
 		}
 
 		static void Call (MonoBehaviour s, string name) {
@@ -102,14 +102,8 @@ namespace UnityEngine {
 		}
 
 		static void DestroyNow (Object obj) {
-			if (obj.destroyed) {
-				return;
-			}
-			GameObject go = obj as GameObject;
-			if (go == null) {
-				Component c = (Component)obj;
-				c.destroyed = true;
-				c.gameObject.components.Remove (c);
+			GameObject go = (GameObject)obj;
+			if (go.destroyed) {
 				return;
 			}
 			if (go.transform.parent != null) {
@@ -117,18 +111,11 @@ namespace UnityEngine {
 			} else {
 				roots.Remove (go);
 			}
-			foreach (GameObject o in SubTree (go)) {
+			List<GameObject> tree = new List<GameObject> ();
+			Collect (go.transform, tree);
+			foreach (GameObject o in tree) {
 				o.destroyed = true;
-				foreach (Component c in o.components) {
-					c.destroyed = true;
-				}
 			}
-		}
-
-		static List<GameObject> SubTree (GameObject go) {
-			List<GameObject> all = new List<GameObject> ();
-			Collect (go.transform, all);
-			return all;
 		}
 	}
 }
