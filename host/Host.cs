@@ -131,20 +131,16 @@ public partial class Host {
 	}
 
 	void Scroll (float dy) {
-		Transform content = Find<DetailScrollController> () != null && Find<DetailScrollController> ().gameObject.activeInHierarchy
-			? Find<DetailScrollController> ().transform : ListContent ();
+		DetailScrollController detail = Find<DetailScrollController> ();
+		Transform content = detail != null && detail.gameObject.activeInHierarchy ? detail.transform : ListContent ();
 		content.localPosition = content.localPosition + new Vector3 (0f, dy, 0f);
 		output.WriteLine ("scrolled " + content.gameObject.name + " to y " + content.localPosition.y);
 	}
 
 	Transform ListContent () {
-		if (Find<ScrollController> () != null) {
-			return Find<ScrollController> ().transform;
-		}
-		if (Find<ScrollController_S> () != null) {
-			return Find<ScrollController_S> ().transform;
-		}
-		return Find<MenuController> ().PanelContentObj.transform;
+		ScrollController list = Find<ScrollController> ();
+		ScrollController_S results = Find<ScrollController_S> ();
+		return list != null ? list.transform : results != null ? results.transform : Find<MenuController> ().PanelContentObj.transform;
 	}
 
 	/// The screen as text: each active object, indented by hierarchy, with its text, sprite,
