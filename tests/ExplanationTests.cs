@@ -67,13 +67,15 @@ public class ExplanationTests {
 
 	[Fact]
 	public void ClosingPutsTheContentBackWhereItOpened () {
-		using (Scene s = List ("B1").Run ("row 3 2", "scroll 500")) {
+		using (Scene s = List ("E1").Run ("row 1 2", "scroll 500")) {
 			Assert.Equal (500f, s.Y ("DetailContent"));
 			s.Run ("click ScrollController.OnClickKaisetsuOFF");
 			Assert.False (s.Shown ("PanelDetail"));
 			Assert.Equal (0f, s.Y ("DetailContent"));
 			s.Run ("row 4 2");
-			AssertShows (s.host.Find ("Delist").GetComponent<Delist> ().Delist_B1 [3], Lines (s));
+			List<Text> lines = Lines (s);
+			AssertShows (s.host.Find ("Delist").GetComponent<Delist2> ().Delist_E1 [3], lines);
+			Assert.True (lines [0].enabled);
 		}
 	}
 

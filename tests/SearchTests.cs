@@ -75,6 +75,7 @@ public class SearchTests {
 			Assert.True (s.Shown ("PanelSeach"));
 			s.Run ("type 駅", "click SearchController.OnClickButtonGo");
 			Assert.Equal (3, s.host.Find<ScrollController_S> ().transform.childCount);
+			Assert.True (Row (s, 1).FindChild ("TextE").gameObject.activeInHierarchy);
 			s.Run ("row 2 1");
 			Assert.Equal ("D3/7", PlayerPrefs.GetString ("eigoListen_OkiniData"));
 			Assert.True (Row (s, 2).FindChild ("Button1").FindChild ("ImageCheck").gameObject.activeSelf);

@@ -45,7 +45,8 @@ namespace UnityEngine {
 		}
 
 		/// One frame: each enabled script on an active object gets Start once, then Update and
-		/// LateUpdate; then the destroys that are due run, and time moves on by dt.
+		/// LateUpdate, each followed by the destroys that are due, as Unity destroys after the
+		/// Update loop; then time moves on by dt.
 		public static void Frame (float dt) {
 			Time.deltaTime = dt;
 			List<MonoBehaviour> scripts = new List<MonoBehaviour> ();
@@ -70,11 +71,11 @@ namespace UnityEngine {
 						Call (s, step);
 					}
 				}
-			}
-			foreach (KeyValuePair<Object, float> d in pendingDestroys.ToArray ()) {
-				if (d.Value <= Time.time) {
-					pendingDestroys.Remove (d);
-					DestroyNow (d.Key);
+				foreach (KeyValuePair<Object, float> d in pendingDestroys.ToArray ()) {
+					if (d.Value <= Time.time) {
+						pendingDestroys.Remove (d);
+						DestroyNow (d.Key);
+					}
 				}
 			}
 			Time.time += dt;
