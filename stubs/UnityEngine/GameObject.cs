@@ -38,12 +38,11 @@ namespace UnityEngine {
 		}
 
 		public T GetComponent<T> () {
-			T[] found = GetComponents<T> ();
-			return found.Length > 0 ? found [0] : default(T);
+			return (T)(object)GetComponent (typeof(T));
 		}
 
 		public Component GetComponent (Type type) {
-			return Array.Find (components.ToArray (), c => type.IsInstanceOfType (c));
+			return components.Find (c => type.IsInstanceOfType (c));
 		}
 
 		public T[] GetComponents<T> () {
