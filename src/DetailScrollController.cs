@@ -266,8 +266,8 @@ public class DetailScrollController : MonoBehaviour {
 	/// because every line becomes a separate Text.
 	/// </summary>
 	void GyouMatagiColorHenkan(){
-				// CheckB and CheckR are fields and are not reset here, so a colour left open by
-				// one build carries into the next.
+				CheckB = 0;
+				CheckR = 0;
 				DtList.Clear ();
 				for (int i = 0; i < ds.Length; i++) {
 						// Blue brackets and red brackets each get an opening tag before the

@@ -179,8 +179,8 @@ public class MenuController : MonoBehaviour {
 	#endregion
 
 	/// <summary>
-	/// Indices 0 to 7 match the first letters A to H read in TextDaiSet. Index 8 is used only for
-	/// "OKI".
+	/// Indices 0 to 7 match the first letters A to H read in TextDaiSet. Index 8 is used for "OKI"
+	/// and "OKIXXX".
 	/// </summary>
 	string[] TextDais = new string[] { "お決まりフレーズ", "飛行機内でのフレーズ", "空港内でのフレーズ", "バス・タクシーなどでの\nフレーズ", "ホテルでのフレーズ", "レストラン・飲食店での\nフレーズ", "ショッピングでの\nフレーズ", "トラブル時のフレーズ", "My登録リスト" };
 
@@ -348,7 +348,7 @@ public class MenuController : MonoBehaviour {
 		playTypeQ = PlayerPrefs.GetString ("eigoListen_typeQ");
 		// The length check keeps Substring from throwing on a missing key, which GetString returns
 		// as empty. Only the first two characters are read, so "I10" reads as "I" and "1".
-		if (playTypeQ != "OKI" && playTypeQ.Length >= 2) {//Mywordではない場合
+		if (playTypeQ != "OKI" && playTypeQ != "OKIXXX" && playTypeQ.Length >= 2) {//Mywordではない場合
 			string Dai1 = playTypeQ.Substring (0, 1);
 			string Dai2 = playTypeQ.Substring (1, 1);
 			// Letters other than A to H add no title text, leaving only a suffix if there is one.
@@ -379,7 +379,7 @@ public class MenuController : MonoBehaviour {
 			if (Dai2 == "3") {
 				playTextDai += ".3";
 			} 
-		}else if (playTypeQ == "OKI") {
+		}else if (playTypeQ == "OKI" || playTypeQ == "OKIXXX") {
 			playTextDai = TextDais [8];
 		}
 

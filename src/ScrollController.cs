@@ -1165,7 +1165,7 @@ using System.Collections.Generic;
 		string TextNodeText = string.Empty;
 		//メニュー場面から受けとり
 		eachNum = PlayerPrefs.GetString("eigoListen_typeQ");
-		if(eachNum != "OKI"){
+		if(eachNum != "OKI" && eachNum != "OKIXXX"){
 			// Substring needs a code of at least two characters. A shorter code throws here.
 			string ketaAKI = eachNum.Substring(0,1);
 			string ketaASHITA = eachNum.Substring(1,1);
@@ -1186,7 +1186,7 @@ using System.Collections.Generic;
 			// Only a second character of 1, 2 or 3 adds a suffix. For "Y10" the second character
 			// is "1", so the suffix is ".1".
 			if(ketaASHITA == "3"){TextNodeText = TextNodeText + ".3";}
-		}else if(eachNum == "OKI"){
+		}else if(eachNum == "OKI" || eachNum == "OKIXXX"){
 			TextNodeText = TextDais[8]; //「My登録リスト」
 		}
 

@@ -58,8 +58,7 @@ public class ScrollController_S : MonoBehaviour {
 			string a_OkiniAll = PlayerPrefs.GetString("eigoListen_SearchData");
 			OkiniList.Clear();
 			ListCheckList.Clear();
-			// Qtotal is assigned only when saved data exists. With no data it keeps its previous
-			// value, which starts at zero.
+			Qtotal = 0;
 			if (a_OkiniAll != string.Empty && a_OkiniAll != null){
 				string[] OKIlist = a_OkiniAll.Split("|"[0]);
 				for(int g = 0; g < OKIlist.Length; g++){
