@@ -26,7 +26,7 @@ public class ScrollController_S : MonoBehaviour {
 
 	public GameObject BtnSEPfb;
 
-	GameObject qqq;
+	GameObject playSEobj;
 
 	int OkiMode;
 	List<string> OkiniList = new List<string>();
@@ -55,14 +55,14 @@ public class ScrollController_S : MonoBehaviour {
 		if (typeQ == "OKI"){
 			OkiMode = 1;
 			typeQ = string.Empty;
-			string a_OkiniAll = PlayerPrefs.GetString("eigoListen_SearchData");
+			string searchData = PlayerPrefs.GetString("eigoListen_SearchData");
 			OkiniList.Clear();
 			ListCheckList.Clear();
 			Qtotal = 0;
-			if (a_OkiniAll != string.Empty && a_OkiniAll != null){
-				string[] OKIlist = a_OkiniAll.Split("|"[0]);
-				for(int g = 0; g < OKIlist.Length; g++){
-					OkiniList.Add(OKIlist[g]);
+			if (searchData != string.Empty && searchData != null){
+				string[] savedEntries = searchData.Split("|"[0]);
+				for(int g = 0; g < savedEntries.Length; g++){
+					OkiniList.Add(savedEntries[g]);
 				}
 				Qtotal = OkiniList.Count;
 			}
@@ -94,20 +94,20 @@ public class ScrollController_S : MonoBehaviour {
 			GameObject TextN = node.transform.FindChild("TextN").gameObject;
 			TextN.GetComponent<Text>().text = (i+1).ToString() + ".";
 			GameObject Btn1 = node.transform.FindChild("Button1").gameObject;
-			int iii = i;
+			int row = i;
 			// Each row gets its own copy of the loop index, because a lambda over i itself would
 			// see its final value on every click. The copy is the row position, not num, since
 			// OkiHenkan has already replaced num with the stored entry's index.
-			Btn1.GetComponent<Button>().onClick.AddListener(()=>{MyOnClick1(iii);});
-			ImageCheckObj = node.transform.FindChild("Button1").gameObject.transform.FindChild("ImageCheck").gameObject;
+			Btn1.GetComponent<Button>().onClick.AddListener(()=>{MyOnClick1(row);});
+			ImageCheckObj = Btn1.transform.FindChild("ImageCheck").gameObject;
 			OnClickMylistCheck();
 			ListCheckList.Add(ImageCheckObj);
 			GameObject Btn2 = node.transform.FindChild("Button2").gameObject;
-			Btn2.GetComponent<Button>().onClick.AddListener(()=>{MyOnClick2(iii);});
+			Btn2.GetComponent<Button>().onClick.AddListener(()=>{MyOnClick2(row);});
 			GameObject Btn3 = node.transform.FindChild("Button3").gameObject;
-			Btn3.GetComponent<Button>().onClick.AddListener(()=>{MyOnClick3(iii);});
+			Btn3.GetComponent<Button>().onClick.AddListener(()=>{MyOnClick3(row);});
 			GameObject Btn4 = node.transform.FindChild("Button4").gameObject;
-			Btn4.GetComponent<Button>().onClick.AddListener(()=>{MyOnClick4(iii);});
+			Btn4.GetComponent<Button>().onClick.AddListener(()=>{MyOnClick4(row);});
 
 			// Odd rows get a tinted background so neighbouring rows are easier to tell apart.
 			if(i % 2 == 1){
@@ -168,12 +168,12 @@ public class ScrollController_S : MonoBehaviour {
 		}
 		// Only one audio object exists at a time: the previous one is destroyed before the next is
 		// spawned. Destroy on a null reference does nothing in Unity.
-		Destroy (qqq);
+		Destroy (playSEobj);
 		// SEsyu 2 selects the SEonseiE lists and 1 the SEonseiJ lists; 3 (SEonseiEb) is never
 		// chosen in this class.
 		SEsyu = 2;
 		SetSElist();
-		qqq = Instantiate(nowSEobj , transform.position , transform.rotation) as GameObject;
+		playSEobj = Instantiate(nowSEobj , transform.position , transform.rotation) as GameObject;
 	}
 	
 	void MyOnClick4(int m){
@@ -181,22 +181,22 @@ public class ScrollController_S : MonoBehaviour {
 		if (OkiMode == 1){
 			OkiHenkan();
 		}
-		Destroy (qqq);
+		Destroy (playSEobj);
 		SEsyu = 1;
 		SetSElist();
-		qqq = Instantiate(nowSEobj , transform.position , transform.rotation) as GameObject;
+		playSEobj = Instantiate(nowSEobj , transform.position , transform.rotation) as GameObject;
 	}
 
 	/// <summary>
-	/// Entries are "type/index". An entry without a '/' makes Bbb[1] throw, and int.Parse throws on
-	/// a non-numeric index. num must be a valid row position when this runs.
+	/// Entries are "type/index". An entry without a '/' makes entryParts[1] throw, and int.Parse
+	/// throws on a non-numeric index. num must be a valid row position when this runs.
 	/// </summary>
 	void OkiHenkan(){
 		if (OkiMode == 1 && OkiniList.Count > 0){
-			string Aaa = OkiniList[num];
-			string[] Bbb = Aaa.Split("/"[0]);
-			typeQ = Bbb[0];
-			num = int.Parse(Bbb[1]);
+			string okiniEntry = OkiniList[num];
+			string[] entryParts = okiniEntry.Split("/"[0]);
+			typeQ = entryParts[0];
+			num = int.Parse(entryParts[1]);
 		}
 	}
 
@@ -212,14 +212,12 @@ public class ScrollController_S : MonoBehaviour {
 	/// </summary>
 	public void MylistSet(){
 		if (MylistAri == 0){
-			string a_Okini = PlayerPrefs.GetString("eigoListen_OkiniData");
+			string loadData = PlayerPrefs.GetString("eigoListen_OkiniData");
 			string tuika;
-			string kamoku;
-			if (a_Okini != string.Empty && a_Okini != null){
-				kamoku = a_Okini;
+			if (loadData != string.Empty && loadData != null){
 				// Appends without checking for an existing copy. Only the MylistAri check made
 				// just before keeps duplicates out.
-				tuika = kamoku + "|" + typeQ + "/" + num;
+				tuika = loadData + "|" + typeQ + "/" + num;
 			}
 			else {
 				tuika = typeQ + "/" + num;
@@ -227,25 +225,25 @@ public class ScrollController_S : MonoBehaviour {
 			PlayerPrefs.SetString("eigoListen_OkiniData" , tuika);
 		}
 		else if (MylistAri == 1){
-			string a_Okini = PlayerPrefs.GetString("eigoListen_OkiniData");
-			string b_kakikomi = string.Empty;
-			string c_okinikey = typeQ + "/" + num;
-			if (a_Okini != string.Empty && a_Okini != null){
+			string loadData = PlayerPrefs.GetString("eigoListen_OkiniData");
+			string kakikomi = string.Empty;
+			string objText = typeQ + "/" + num;
+			if (loadData != string.Empty && loadData != null){
 				// Rebuilds the list without every entry equal to the key, so duplicates are
 				// removed together. Removing the last entry stores an empty string.
-				string[] OKIlist = a_Okini.Split("|"[0]);
-				for(int g = 0; g < OKIlist.Length; g++){
-					if (OKIlist[g] != c_okinikey) {
-						if (b_kakikomi == string.Empty){
-							b_kakikomi = OKIlist[g];
+				string[] savedEntries = loadData.Split("|"[0]);
+				for(int g = 0; g < savedEntries.Length; g++){
+					if (savedEntries[g] != objText) {
+						if (kakikomi == string.Empty){
+							kakikomi = savedEntries[g];
 						}
 						else {
-							b_kakikomi = b_kakikomi + "|" + OKIlist[g];
+							kakikomi = kakikomi + "|" + savedEntries[g];
 						}
 					}
 				}
 			}
-			PlayerPrefs.SetString("eigoListen_OkiniData" , b_kakikomi);
+			PlayerPrefs.SetString("eigoListen_OkiniData" , kakikomi);
 		}
 		OnClickMylistCheck();
 	}
@@ -256,12 +254,12 @@ public class ScrollController_S : MonoBehaviour {
 	/// </summary>
 	public void OnClickMylistCheck(){
 		MylistAri = 0;
-		string ok_aaa = typeQ + "/" + num;
-		string a_IpponData = PlayerPrefs.GetString("eigoListen_OkiniData");
-		if (a_IpponData != string.Empty && a_IpponData != null){
-			string[] jjj = a_IpponData.Split("|"[0]);
-			for(int g = 0; g < jjj.Length; g++){
-				if (jjj[g] == ok_aaa){
+		string objText = typeQ + "/" + num;
+		string loadData = PlayerPrefs.GetString("eigoListen_OkiniData");
+		if (loadData != string.Empty && loadData != null){
+			string[] savedEntries = loadData.Split("|"[0]);
+			for(int g = 0; g < savedEntries.Length; g++){
+				if (savedEntries[g] == objText){
 					MylistAri = 1;
 				}
 			}
