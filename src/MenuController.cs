@@ -343,40 +343,40 @@ public class MenuController : MonoBehaviour {
 	/// </summary>
 	private void TextDaiSet(){
 
-		string playTypeQ; //再生したい問ửq
+		string playTypeQ; //再生したい問題
 		string playTextDai = string.Empty;
 		playTypeQ = PlayerPrefs.GetString ("eigoListen_typeQ");
 		// The length check keeps Substring from throwing on a missing key, which GetString returns
 		// as empty. Only the first two characters are read, so "I10" reads as "I" and "1".
 		if (playTypeQ != "OKI" && playTypeQ != "OKIXXX" && playTypeQ.Length >= 2) {//Mywordではない場合
-			string Dai1 = playTypeQ.Substring (0, 1);
-			string Dai2 = playTypeQ.Substring (1, 1);
+			string typeLetter = playTypeQ.Substring (0, 1);
+			string typeDigit = playTypeQ.Substring (1, 1);
 			// Letters other than A to H add no title text, leaving only a suffix if there is one.
-			if (Dai1 == "A") { //playTypeQが"A1"の場合	
+			if (typeLetter == "A") { //playTypeQが"A1"の場合	
 				playTextDai = TextDais [0];
-			} else if (Dai1 == "B") { //playTypeQが"B1"の場合	
+			} else if (typeLetter == "B") { //playTypeQが"B1"の場合	
 				playTextDai = TextDais [1];
-			} else if (Dai1 == "C") { //playTypeQが"C1"の場合
+			} else if (typeLetter == "C") { //playTypeQが"C1"の場合
 				playTextDai = TextDais [2];
-			} else if (Dai1 == "D") { //playTypeQが"D1"の場合
+			} else if (typeLetter == "D") { //playTypeQが"D1"の場合
 				playTextDai = TextDais [3];
-			} else if (Dai1 == "E") { //playTypeQが"E1"の場合
+			} else if (typeLetter == "E") { //playTypeQが"E1"の場合
 				playTextDai = TextDais [4];
-			} else if (Dai1 == "F") { //playTypeQが"F1"の場合
+			} else if (typeLetter == "F") { //playTypeQが"F1"の場合
 				playTextDai = TextDais [5];
-			} else if (Dai1 == "G") { //playTypeQが"G1"の場合
+			} else if (typeLetter == "G") { //playTypeQが"G1"の場合
 				playTextDai = TextDais [6];
-			} else if (Dai1 == "H") { //playTypeQが"H1"の場合
+			} else if (typeLetter == "H") { //playTypeQが"H1"の場合
 				playTextDai = TextDais [7];
 			} 
 			// Only a second character of 1, 2 or 3 adds a suffix; any other character leaves the
 			// title as it is.
-			if (Dai2 == "1") {
+			if (typeDigit == "1") {
 				playTextDai += ".1";
-			} else if (Dai2 == "2") {
+			} else if (typeDigit == "2") {
 				playTextDai += ".2";
 			} 
-			if (Dai2 == "3") {
+			if (typeDigit == "3") {
 				playTextDai += ".3";
 			} 
 		}else if (playTypeQ == "OKI" || playTypeQ == "OKIXXX") {
@@ -3656,9 +3656,9 @@ public class MenuController : MonoBehaviour {
 		
 		PlayerPrefs.SetInt ("eigoListen_typeP",1);//プッシュ音のIDをここでセット
 		Application.LoadLevel("start");
-		string selectSyu1 =  "4/4/1/2/3/4/5/4";
+		string selectSyu2 =  "4/4/1/2/3/4/5/4";
 		
-		PlayerPrefs.SetString ("eigoListen_Castum",selectSyu1);//ここでカスタムの値をセット
+		PlayerPrefs.SetString ("eigoListen_Castum",selectSyu2);//ここでカスタムの値をセット
 		//ContentPosY
 		float contentPosY = PanelContentObj.transform.localPosition.y;
 		

@@ -51,7 +51,7 @@ using System.Collections.Generic;
 	/// <summary>
 	/// Holds the last spawned playback object, so a new playback can destroy it first.
 	/// </summary>
-	private GameObject qqq; //ボタンクリックSE予備
+	private GameObject playSEobj; //ボタンクリックSE予備
 
 	/// <summary>
 	/// 1 while showing favourites. Every lookup then goes through OkiHenkan first.
@@ -92,10 +92,9 @@ using System.Collections.Generic;
 	// Use this for initialization
 	void Start () {
 		//メニュー場面から受けとり
-		string eachNum = PlayerPrefs.GetString("eigoListen_typeQ");
 		// The stored code decides the mode: "OKI" switches to favourites, and anything else is a
 		// list code.
-		typeQ = eachNum;
+		typeQ = PlayerPrefs.GetString("eigoListen_typeQ");
 
 		if(typeQ != "OKI"){ //「お気に入りリスト」でないならば
 			QtotalGet();
@@ -184,7 +183,7 @@ using System.Collections.Generic;
 			BtnNode1.GetComponent<Button>().onClick.AddListener(() => MyOnClick1(i1));
 			// Must be assigned before OnClickMylistCheck, which toggles whichever image this field
 			// holds.
-			ImageCheckObj = PanelNode.transform.FindChild("Button1").gameObject.transform.FindChild("ImageCheck").gameObject;
+			ImageCheckObj = BtnNode1.transform.FindChild("ImageCheck").gameObject;
 			// Shows the saved state on build. It runs after OkiHenkan, so it checks the real
 			// "typeQ/num" and not the row index.
 			OnClickMylistCheck();
@@ -291,12 +290,12 @@ using System.Collections.Generic;
 
 		// Only one playback object exists at a time. Tapping again stops the previous clip's
 		// object before spawning the new one.
-		Destroy(qqq); //古い再生用SE破棄
+		Destroy(playSEobj); //古い再生用SE破棄
 		SEsyu = 2; // 2で日本語再生 SE設定
 		// SetSElist leaves nowSEobj unchanged when typeQ matches no branch, so the previous clip
 		// object would be spawned again.
 		SetSElist(); //データ受け取り
-		qqq = Instantiate(nowSEobj,transform.position,transform.rotation) as GameObject; //新しく作ったり
+		playSEobj = Instantiate(nowSEobj,transform.position,transform.rotation) as GameObject; //新しく作ったり
 
 	}
 	/// <summary>
@@ -308,10 +307,10 @@ using System.Collections.Generic;
 		//「お気に入りリスト」なら変換
 		if(OkiMode ==1){OkiHenkan();}
 
-		Destroy(qqq); //古い再生用SE破棄
+		Destroy(playSEobj); //古い再生用SE破棄
 		SEsyu = 1; // 1で英語 SE設定
 		SetSElist(); //データ受け取り
-		qqq = Instantiate(nowSEobj,transform.position,transform.rotation) as GameObject; //新しく作ったり
+		playSEobj = Instantiate(nowSEobj,transform.position,transform.rotation) as GameObject; //新しく作ったり
 	}
 
 	//お気に入りリスト専用変換
@@ -350,10 +349,9 @@ using System.Collections.Generic;
 			//PlayerPrefsからデータ取り出し
 			string loadData = PlayerPrefs.GetString("eigoListen_OkiniData");
 			if(loadData != string.Empty && loadData != null){ //空でも無くnullでも無い時
-				string saveData = loadData;
 				// List codes are letters and digits, so an entry never contains '|' or '/' and the
 				// Split calls on reading stay unambiguous.
-				loadData = saveData + "|" + typeQ + "/" + num; //式を作成
+				loadData = loadData + "|" + typeQ + "/" + num; //式を作成
 			}else{ //空だったら
 				loadData = typeQ + "/" + num; //式を作成
 			}
@@ -382,7 +380,6 @@ using System.Collections.Generic;
 						}else{ //二個目だったら区切り文字
 							LoadData = LoadData + "|" + slipt_Data[i];
 						}
-					}else{
 					}
 				}
 			}
@@ -1161,32 +1158,32 @@ using System.Collections.Generic;
 	void TextDaiSet(){
 		// The stored code is read again, because typeQ may already be cleared or overwritten by
 		// favourites lookups at this point.
-		string eachNum;
+		string playTypeQ;
 		string TextNodeText = string.Empty;
 		//メニュー場面から受けとり
-		eachNum = PlayerPrefs.GetString("eigoListen_typeQ");
-		if(eachNum != "OKI" && eachNum != "OKIXXX"){
+		playTypeQ = PlayerPrefs.GetString("eigoListen_typeQ");
+		if(playTypeQ != "OKI" && playTypeQ != "OKIXXX"){
 			// Substring needs a code of at least two characters. A shorter code throws here.
-			string ketaAKI = eachNum.Substring(0,1);
-			string ketaASHITA = eachNum.Substring(1,1);
+			string typeLetter = playTypeQ.Substring(0,1);
+			string typeDigit = playTypeQ.Substring(1,1);
 
 			// A first letter outside A..H leaves the title empty, apart from any suffix below. For
 			// example, "C2" shows "空港内でのフレーズ.2".
-			if(ketaAKI == "A"){TextNodeText = TextDais[0];}
-			else if(ketaAKI == "B"){TextNodeText = TextDais[1];}
-			else if(ketaAKI == "C"){TextNodeText = TextDais[2];}
-			else if(ketaAKI == "D"){TextNodeText = TextDais[3];}
-			else if(ketaAKI == "E"){TextNodeText = TextDais[4];}
-			else if(ketaAKI == "F"){TextNodeText = TextDais[5];}
-			else if(ketaAKI == "G"){TextNodeText = TextDais[6];}
-			else if(ketaAKI == "H"){TextNodeText = TextDais[7];}
+			if(typeLetter == "A"){TextNodeText = TextDais[0];}
+			else if(typeLetter == "B"){TextNodeText = TextDais[1];}
+			else if(typeLetter == "C"){TextNodeText = TextDais[2];}
+			else if(typeLetter == "D"){TextNodeText = TextDais[3];}
+			else if(typeLetter == "E"){TextNodeText = TextDais[4];}
+			else if(typeLetter == "F"){TextNodeText = TextDais[5];}
+			else if(typeLetter == "G"){TextNodeText = TextDais[6];}
+			else if(typeLetter == "H"){TextNodeText = TextDais[7];}
 
-			if(ketaASHITA == "1"){TextNodeText = TextNodeText + ".1";}
-			else if(ketaASHITA == "2"){TextNodeText = TextNodeText + ".2";}
+			if(typeDigit == "1"){TextNodeText = TextNodeText + ".1";}
+			else if(typeDigit == "2"){TextNodeText = TextNodeText + ".2";}
 			// Only a second character of 1, 2 or 3 adds a suffix. For "Y10" the second character
 			// is "1", so the suffix is ".1".
-			if(ketaASHITA == "3"){TextNodeText = TextNodeText + ".3";}
-		}else if(eachNum == "OKI" || eachNum == "OKIXXX"){
+			if(typeDigit == "3"){TextNodeText = TextNodeText + ".3";}
+		}else if(playTypeQ == "OKI" || playTypeQ == "OKIXXX"){
 			TextNodeText = TextDais[8]; //「My登録リスト」
 		}
 
