@@ -72,7 +72,7 @@ public class Menu3Controller : MonoBehaviour {
 	public Sprite photo2;
 
 	private List<int> dataList = new List<int>();
-	private List<int> nZs = new List<int>();
+	private List<int> savedList = new List<int>();
 
 	// Use this for initialization
 	void Start () {
@@ -98,30 +98,23 @@ public class Menu3Controller : MonoBehaviour {
 
 		BtnGoObj.SetActive(false);
 
-		string data = string.Empty;
-		data = PlayerPrefs.GetString ("eigoListen_CastumX");
+		string data = PlayerPrefs.GetString ("eigoListen_CastumX");
 
 		// Restores the saved routine by replaying the matching button handler for each code. Each
 		// replay re-saves the list, so stored and shown data stay in step. Unknown codes are
-		// skipped, and entries beyond eight are ignored by the num<8 guard.
+		// skipped, and entries beyond eight are ignored by the num<texts.Length guard.
 		if(data != string.Empty){
 			string[] datas = data.Split ("/"[0]);
 			for (int i=0;i<datas.Length;i++) {
 				// int.Parse throws on a non-numeric entry, which would stop the rest of Start.
-				int n = int.Parse(datas[i]);
-				nZs.Add(n);
+				savedList.Add(int.Parse(datas[i]));
 			}
-			for (int i=0; 0 < nZs.Count-i; i++) {
-				bool a = nZs[i] == 1;
-				if(a){OnClickBtn4();}
-				bool b = nZs[i] == 2;
-				if(b){OnClickBtn5();}
-				bool c = nZs[i] == 3;
-				if(c){OnClickBtn3();}
-				bool d = nZs[i] == 4;
-				if(d){OnClickBtn1();}
-				bool e = nZs[i] == 5;
-				if(e){OnClickBtn2();}
+			for (int i=0; i < savedList.Count; i++) {
+				if(savedList[i] == 1){OnClickBtn4();}
+				if(savedList[i] == 2){OnClickBtn5();}
+				if(savedList[i] == 3){OnClickBtn3();}
+				if(savedList[i] == 4){OnClickBtn1();}
+				if(savedList[i] == 5){OnClickBtn2();}
 
 			}
 		}   
@@ -140,11 +133,11 @@ public class Menu3Controller : MonoBehaviour {
 	/// because YajiMposSet uses num before the increment.
 	/// </summary>
 	public void OnClickBtn1(){
-		if(num<8){
+		if(num<texts.Length){
 			textObjs[num].SetActive(true);
 			texts[num].text = "英語発音(標準)";
 			dataList.Add(4);
-			CastymDataSet();
+			CastumDataSet();
 			YajiMposSet(num);
 			num++;
 
@@ -153,44 +146,44 @@ public class Menu3Controller : MonoBehaviour {
 	}
 
 	public void OnClickBtn2(){
-		if(num<8){
+		if(num<texts.Length){
 			textObjs[num].SetActive(true);
 			texts[num].text = "英語発音(ゆっくり)";
 			dataList.Add(5);
-			CastymDataSet();
+			CastumDataSet();
 			YajiMposSet(num);
 			num++;
 		}
 	}
 
 	public void OnClickBtn3(){
-		if(num<8){
+		if(num<texts.Length){
 			textObjs[num].SetActive(true);
 			texts[num].text = "和訳発音";
 			dataList.Add(3);
-			CastymDataSet();
+			CastumDataSet();
 			YajiMposSet(num);
 			num++;
 		}
 	}
 
 	public void OnClickBtn4(){
-		if(num<8){
+		if(num<texts.Length){
 			textObjs[num].SetActive(true);
 			texts[num].text = "英語表示";
 			dataList.Add(1);
-			CastymDataSet();
+			CastumDataSet();
 			YajiMposSet(num);
 			num++;
 		}
 	}
 
 	public void OnClickBtn5(){
-		if(num<8){
+		if(num<texts.Length){
 			textObjs[num].SetActive(true);
 			texts[num].text = "和訳表示";
 			dataList.Add(2);
-			CastymDataSet();
+			CastumDataSet();
 			YajiMposSet(num);
 			num++;
 		}
@@ -203,19 +196,17 @@ public class Menu3Controller : MonoBehaviour {
 			num--;
 			textObjs[num].SetActive(false);
 			texts[num].text = string.Empty;
-			int c = dataList.Count;
-			dataList.RemoveAt(c-1);
+			dataList.RemoveAt(dataList.Count-1);
 
 		}else{
 			if(num==1){
 				num--;
 				texts[num].text = "下のボタンから選択";
-				int c = dataList.Count;
-				dataList.RemoveAt(c-1);
+				dataList.RemoveAt(dataList.Count-1);
 			}
 		}
 
-		CastymDataSet();
+		CastumDataSet();
 		BtnOnOffCheck();
 
 		// The arrow needs at least two rows; otherwise it and its label are hidden.
@@ -232,7 +223,7 @@ public class Menu3Controller : MonoBehaviour {
 
 		// The next marker sits on the row after the last step. It is hidden when there are no
 		// steps or when all eight rows are full, since index 8 would be out of range.
-		if(0 < dNum && 8 > dNum){
+		if(0 < dNum && textObjs.Length > dNum){
 			textNextObj.SetActive(true);
 			float yPos = textObjs[dNum].transform.localPosition.y;
 			float xPos = textNextObj.transform.localPosition.x;
@@ -259,7 +250,7 @@ public class Menu3Controller : MonoBehaviour {
 		Panel3Obj.SetActive(false);
 	}
 
-	private void CastymDataSet(){
+	private void CastumDataSet(){
 
 		string cas = string.Empty;
 		for(int i=0;i<dataList.Count;i++){
@@ -305,7 +296,7 @@ public class Menu3Controller : MonoBehaviour {
 
 		int dNum = dataList.Count;
 
-		if(0 < dNum && 8 > dNum){
+		if(0 < dNum && textObjs.Length > dNum){
 			textNextObj.SetActive(true);
 			float yPos = textObjs[dNum].transform.localPosition.y;
 			float xPos = textNextObj.transform.localPosition.x;
@@ -354,8 +345,7 @@ public class Menu3Controller : MonoBehaviour {
 
 	private void ImageTSet(){
 		GameObject[] imageTs = new GameObject[]{ImageT1,ImageT2,ImageT3,ImageT4,ImageT5,ImageT6,ImageT7,ImageT8};
-		string data = string.Empty;
-		data = PlayerPrefs.GetString ("eigoListen_CastumX");
+		string data = PlayerPrefs.GetString ("eigoListen_CastumX");
 		string[] datas = null;
 		if(data != string.Empty){
 			datas = data.Split ("/"[0]);
@@ -363,13 +353,11 @@ public class Menu3Controller : MonoBehaviour {
 		if(datas != null){
 			// Codes 1 and 2 use photo1 and all others use photo2. The label is E for codes 1 and
 			// 4, J for codes 2 and 3, and Es for code 5.
-			for (int i=0;0<datas.Length-i; i++) {
-				bool a = datas[i] == "1" || datas[i] =="2";
-				if(a){imageTs[i].GetComponent<Image>().sprite = photo1;}
+			for (int i=0;i<datas.Length; i++) {
+				if(datas[i] == "1" || datas[i] =="2"){imageTs[i].GetComponent<Image>().sprite = photo1;}
 				else{imageTs[i].GetComponent<Image>().sprite = photo2;}
 
-				bool b = datas[i] == "1"||datas[i] == "4";
-				if(b){imageTs[i].transform.FindChild("Text").gameObject.GetComponent<Text>().text = "E";}
+				if(datas[i] == "1"||datas[i] == "4"){imageTs[i].transform.FindChild("Text").gameObject.GetComponent<Text>().text = "E";}
 				else if(datas[i]=="2"||datas[i]=="3"){imageTs[i].transform.FindChild("Text").gameObject.GetComponent<Text>().text = "J";}
 				else if(datas[i]=="5"){imageTs[i].transform.FindChild("Text").gameObject.GetComponent<Text>().text = "Es";}
 			}
