@@ -58,13 +58,11 @@ public class SearchController : MonoBehaviour {
 
 	void InputTextPickUp(){
 
-		string msg=textInput.text;
-
-		string m = msg.ToLower();
+		string m = textInput.text.ToLower();
 
 		PickUpList.Clear();
 
-		string[] arry = {"a", "b", "c", "d", "e", "f", "g", "h", "i", "j", "k", "l",
+		string[] alphabet = {"a", "b", "c", "d", "e", "f", "g", "h", "i", "j", "k", "l",
 			"m", "n", "o", "p", "q", "r", "s", "t", "u", "v", "w", "x", "y", "z"};
 
 
@@ -74,8 +72,8 @@ public class SearchController : MonoBehaviour {
 		int numAlph = 0;
 		if(0<m.Length){
 			string h=m.Substring(0, 1);
-			for(int i=0; i<arry.Length; i++) {
-				if(numAlph==0 && h==arry[i]) {
+			for(int i=0; i<alphabet.Length; i++) {
+				if(numAlph==0 && h==alphabet[i]) {
 					numAlph=1;
 
 				}
@@ -84,15 +82,14 @@ public class SearchController : MonoBehaviour {
 
 		if(numAlph==1){
 
-			// 22 must equal the length of typeQs and the number of cases in NowQarraySet, so that
-			// index i names the same category in both.
-			for(int i=0; i<22; i++){
-				NowQarraySet(i);
+			// typeQs must have as many entries as NowQarraySetE and NowQarraySetJ have cases, so
+			// that index i names the same category in each.
+			for(int i=0; i<typeQs.Length; i++){
+				NowQarraySetE(i);
 
 				for(int j=0; j<Qarrays.Length; j++){
-					string str = Qarrays[j];
 					// Both sides are lowercased, so English matching ignores case.
-					int n = str.ToLower().IndexOf(m);
+					int n = Qarrays[j].ToLower().IndexOf(m);
 					// IndexOf returns 0 for an empty string, so empty input would match every
 					// phrase without the m!="" check. Input that is only a space or a single
 					// punctuation mark is also refused.
@@ -109,13 +106,12 @@ public class SearchController : MonoBehaviour {
 
 		if(numAlph==0){
 			
-			for(int i=0; i<22; i++){
-				NowQarraySet2(i);
+			for(int i=0; i<typeQs.Length; i++){
+				NowQarraySetJ(i);
 				
 
 				for(int j=0; j<Qarrays.Length; j++){
-					string str = Qarrays[j];
-					int n = str.ToLower().IndexOf(m);
+					int n = Qarrays[j].ToLower().IndexOf(m);
 					if(n!=-1 && m!=""&& m!=" " && m!="."&& m!="?" && m!="," && m!="!") {  //入力された文字と同じ文があったら記録する
 						string foundStr = typeQs[i]+"/"+j;
 						PickUpList.Add(foundStr);
@@ -131,21 +127,21 @@ public class SearchController : MonoBehaviour {
 
 
 		// Entries are joined with "|", for example "A2/4|C1/0". No hits leave an empty string.
-		string stracnsw=string.Empty;
+		string searchData=string.Empty;
 		if(PickUpList.Count>0){
 			for(int i=0; i<PickUpList.Count; i++){
 				
 				if(i==0){
-					stracnsw=PickUpList[i];
+					searchData=PickUpList[i];
 				}else{
-					stracnsw=stracnsw+ "|"+PickUpList[i];
+					searchData=searchData+ "|"+PickUpList[i];
 				}
 				
 			}
 		}
 
 		// This is saved even when nothing matched, so earlier results are overwritten.
-		PlayerPrefs.SetString("eigoListen_SearchData", stracnsw);
+		PlayerPrefs.SetString("eigoListen_SearchData", searchData);
 
 
 
@@ -171,7 +167,7 @@ public class SearchController : MonoBehaviour {
 
 
 
-	void NowQarraySet(int n){
+	void NowQarraySetE(int n){
 		switch(n){
 		case 0:
 			Qarrays = ElistObj.GetComponent<Elist>().Elist_A1;	
@@ -246,7 +242,7 @@ public class SearchController : MonoBehaviour {
 
 
 
-	void NowQarraySet2(int n){
+	void NowQarraySetJ(int n){
 		switch(n){
 		case 0:
 			Qarrays = JlistObj.GetComponent<Jlist>().Jlist_A1;	
