@@ -26,8 +26,8 @@ public class DetailActiveCtl : MonoBehaviour {
 		if (myHeight == 0) {
 			// The grandparent must have children named exactly PsRtop and PsLbottom, or gameObject
 			// is read from a null Transform.
-			PsRtopObj = transform.parent.gameObject.transform.parent.gameObject.transform.FindChild("PsRtop").gameObject;
-			PsLbottomObj = transform.parent.gameObject.transform.parent.gameObject.transform.FindChild("PsLbottom").gameObject;
+			PsRtopObj = transform.parent.parent.FindChild("PsRtop").gameObject;
+			PsLbottomObj = transform.parent.parent.FindChild("PsLbottom").gameObject;
 			RtopPos = PsRtopObj.transform.position;
 			LbottomPos = PsLbottomObj.transform.position;
 			myHeight = Mathf.Abs (MyRtopObj.transform.position.y - MyLbottomObj.transform.position.y);
@@ -35,7 +35,7 @@ public class DetailActiveCtl : MonoBehaviour {
 		Vector3 myPos = GetComponent<RectTransform>().position;
 		// The upper bound is raised by the row's own height, so a row whose anchor is just above
 		// the viewport stays drawn while its body is still inside.
-		if (myPos.y <= RtopPos.y + myHeight/1.0f && myPos.y >= LbottomPos.y) {
+		if (myPos.y <= RtopPos.y + myHeight && myPos.y >= LbottomPos.y) {
 			posCheck = 0;
 		} else {
 			posCheck = 1;

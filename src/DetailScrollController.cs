@@ -279,21 +279,15 @@ public class DetailScrollController : MonoBehaviour {
 						// The separator line is coloured fuchsia. Its closing tag also counts as a
 						// close in the scan below.
 						ds [i] = ds [i].Replace ("============共通解説============", "<color=fuchsia>============共通解説============</color>");
-						int indexOf_BW = -1;
-						int indexOf_RB = -1;
-						int indexOf_E = -1;
-						int lastOf_BW = -1;
-						int lastOf_RB = -1;
-						int lastOf_E = -1;
 						// Finds the first and last occurrence of each tag kind. These mark whether
 						// the line begins by opening blue, opening red or closing, and which it
 						// ends with.
-						indexOf_BW = ds [i].IndexOf ("<color=blue>");
-						indexOf_RB = ds [i].IndexOf ("<color=red>");
-						indexOf_E = ds [i].IndexOf ("</color>");
-						lastOf_BW = ds [i].LastIndexOf ("<color=blue>");
-						lastOf_RB = ds [i].LastIndexOf ("<color=red>");
-						lastOf_E = ds [i].LastIndexOf ("</color>");
+						int indexOf_BW = ds [i].IndexOf ("<color=blue>");
+						int indexOf_RB = ds [i].IndexOf ("<color=red>");
+						int indexOf_E = ds [i].IndexOf ("</color>");
+						int lastOf_BW = ds [i].LastIndexOf ("<color=blue>");
+						int lastOf_RB = ds [i].LastIndexOf ("<color=red>");
+						int lastOf_E = ds [i].LastIndexOf ("</color>");
 
 						// First-tag code is b, r or c, and 999 when the line has no tag. The
 						// initial 000 value matches no rule below.
@@ -373,7 +367,7 @@ public class DetailScrollController : MonoBehaviour {
 						}
 						// CheckB or CheckR set to 1 means a blue or red span opened on an earlier
 						// line and is not yet closed.
-						string ds3 = ds [i];
+						string line = ds [i];
 						// A line that opens and closes its own span while nothing is carried needs
 						// no change.
 						if (patternN1 == "b" && patternN2 == "cL" && CheckB == 0 && CheckR == 0) {
@@ -382,54 +376,54 @@ public class DetailScrollController : MonoBehaviour {
 								// This is a plain line inside a carried span. For example, a line
 								// between a line ending with an open blue bracket and the line
 								// that closes it gets wrapped in blue.
-								ds3 = "<color=blue>" + ds3 + "</color>";
+								line = "<color=blue>" + line + "</color>";
 						} else if (patternN1 == "999" && patternN2 == "999" && CheckB == 0 && CheckR == 1) {
-								ds3 = "<color=red>" + ds3 + "</color>";
+								line = "<color=red>" + line + "</color>";
 						} else if (patternN1 == "999" && patternN2 == "999" && CheckB == 0 && CheckR == 0) {
 						} else if (patternN1 == "b" && patternN2 == "bL" && CheckB == 0 && CheckR == 0) {
 								// The line opens blue without closing it. A close is added here,
 								// and the span is carried to the next line.
-								ds3 += "</color>";
+								line += "</color>";
 								CheckB = 1;
 						} else if (patternN1 == "c" && patternN2 == "cL" && CheckB == 1 && CheckR == 0) {
 								// The line closes a carried span. The opener is added at the
 								// start, and the carry state is cleared.
-								ds3 = "<color=blue>" + ds3;
+								line = "<color=blue>" + line;
 								CheckB = 0;
 								CheckR = 0;
 						} else if (patternN1 == "c" && patternN2 == "cL" && CheckB == 0 && CheckR == 1) {
-								ds3 = "<color=red>" + ds3;
+								line = "<color=red>" + line;
 								CheckB = 0;
 								CheckR = 0;
 						} else if (patternN1 == "r" && patternN2 == "rL" && CheckB == 0 && CheckR == 0) {
-								ds3 += "</color>";
+								line += "</color>";
 								CheckR = 1;
 						} else if (patternN1 == "b" && patternN2 == "rL" && CheckB == 0 && CheckR == 0) {
-								ds3 += "</color>";
+								line += "</color>";
 								CheckR = 1;
 						} else if (patternN1 == "r" && patternN2 == "bL" && CheckB == 0 && CheckR == 0) {
-								ds3 += "</color>";
+								line += "</color>";
 								CheckB = 1;
 						} else if (patternN1 == "c" && patternN2 == "bL" && CheckB == 1 && CheckR == 0) {
 								// The line closes a carried span and then opens blue. It is
 								// wrapped on both sides, and blue is carried on.
-								ds3 = "<color=blue>" + ds3 + "</color>";
+								line = "<color=blue>" + line + "</color>";
 								CheckB = 1;
 								CheckR = 0;
 						} else if (patternN1 == "c" && patternN2 == "bL" && CheckB == 0 && CheckR == 1) {
-								ds3 = "<color=red>" + ds3 + "</color>";
+								line = "<color=red>" + line + "</color>";
 								CheckB = 1;
 								CheckR = 0;
 						} else if (patternN1 == "c" && patternN2 == "rL" && CheckB == 1 && CheckR == 0) {
-								ds3 = "<color=blue>" + ds3 + "</color>";
+								line = "<color=blue>" + line + "</color>";
 								CheckB = 0;
 								CheckR = 1;
 						} else if (patternN1 == "c" && patternN2 == "rL" && CheckB == 0 && CheckR == 1) {
-								ds3 = "<color=red>" + ds3 + "</color>";
+								line = "<color=red>" + line + "</color>";
 								CheckB = 0;
 								CheckR = 1;
 						}
-						DtList.Add (ds3);
+						DtList.Add (line);
 				}
 		}
 }
