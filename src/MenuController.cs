@@ -275,15 +275,13 @@ public class MenuController : MonoBehaviour {
 			ButtonGoObj.SetActive (false);
 			ButtonClearObj.SetActive (false);
 		}
-		string CheckNum = string.Empty;
-		CheckNum = PlayerPrefs.GetString ("eigoListen_CheckOnNum");
+		string CheckNum = PlayerPrefs.GetString ("eigoListen_CheckOnNum");
 		// Each value is an ImageChecks index written by CheckOnOff, e.g. "0|6|64". int.Parse
 		// throws on a non-number, and an index of 98 or more is outside the array.
 		if (CheckNum != string.Empty) {
 			string[] CheckNums = CheckNum.Split ("|"[0]);
 			for (int j = 0; j < CheckNums.Length; j++) {
-				int jj = int.Parse (CheckNums [j]);
-				ImageChecks[jj].SetActive(true);
+				ImageChecks[int.Parse (CheckNums [j])].SetActive(true);
 			}
 		}
 		// CheckNowNum is not reset here; it starts at 0 because Start runs once per scene load.

@@ -9,18 +9,18 @@ public class NetworkCheckController : MonoBehaviour {
 
 	private int NetON;
 	public GameObject PanelNetworkObj;
-	private int NumNum;
+	private int launchNum;
 
 	void Start () {
 		// GetInt returns 0 when the key is absent, so the first launch stores 1.
-		NumNum = PlayerPrefs.GetInt("eigoKoubun_NumNum");
-		NumNum += 1;
-		PlayerPrefs.SetInt("eigoKoubun_NumNum",NumNum);
+		launchNum = PlayerPrefs.GetInt("eigoKoubun_NumNum");
+		launchNum += 1;
+		PlayerPrefs.SetInt("eigoKoubun_NumNum",launchNum);
 	}
 
 	void Update () {
 		// Through launch 30 NetON is forced to 1, so the notice stays hidden even when offline.
-		if (NumNum > 30) {
+		if (launchNum > 30) {
 			CheckNetworkState ();
 		} else {
 			NetON = 1;
